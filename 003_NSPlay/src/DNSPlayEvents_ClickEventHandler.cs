@@ -1,0 +1,7 @@
+namespace NSPlay
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void DNSPlayEvents_ClickEventHandler([In] short Button, [In] short ShiftState, [ComAliasName("stdole.OLE_XPOS_PIXELS"), In] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS"), In] int y);
+}

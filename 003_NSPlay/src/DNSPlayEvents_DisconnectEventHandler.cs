@@ -1,0 +1,7 @@
+namespace NSPlay
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void DNSPlayEvents_DisconnectEventHandler([In] int Result);
+}

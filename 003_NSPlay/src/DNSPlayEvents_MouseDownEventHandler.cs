@@ -1,0 +1,7 @@
+namespace NSPlay
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void DNSPlayEvents_MouseDownEventHandler([In] short Button, [In] short ShiftState, [ComAliasName("stdole.OLE_XPOS_PIXELS"), In] int x, [In, ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+}
