@@ -3,6 +3,12 @@ namespace AMovie {
     using System.Runtime.InteropServices;
     
     
+    /// <summary>
+    /// Base of IActiveMovie2, which re-lists all of its members. Its IID is not known here.
+    /// </summary>
+    public interface IActiveMovie {
+    }
+    
     [ComImport()]
     [Guid("B6CD6554-E9CB-11D0-821F-00A0C91F9CA0")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]

@@ -4,21 +4,17 @@ namespace AMovie
     using System.Runtime.InteropServices;
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_KeyDownEventHandler(
                 ref short KeyCode, 
                 short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_KeyPressEventHandler(ref short KeyAscii);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_KeyUpEventHandler(ref short KeyCode, short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_MouseDownEventHandler(
                 short Button, 
                 short Shift, 
@@ -26,7 +22,6 @@ namespace AMovie
                 [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_MouseMoveEventHandler(
                 short Button, 
                 short Shift, 
@@ -34,7 +29,6 @@ namespace AMovie
                 [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_MouseUpEventHandler(
                 short Button, 
                 short Shift, 
@@ -42,7 +36,6 @@ namespace AMovie
                 [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_ErrorEventHandler(
                 short SCode, 
                 [MarshalAs(UnmanagedType.BStr)] string Description, 
@@ -50,46 +43,37 @@ namespace AMovie
                 ref bool CancelDisplay);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_StateChangeEventHandler(
                 int oldState, 
                 int newState);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_PositionChangeEventHandler(
                 double oldPosition, 
                 double newPosition);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_TimerEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_OpenCompleteEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_ClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_DblClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_ReadyStateChangeEventHandler(
                 ReadyStateConstants ReadyState);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_ScriptCommandEventHandler(
                 [MarshalAs(UnmanagedType.BStr)] string bstrType, 
                 [MarshalAs(UnmanagedType.BStr)] string bstrText);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void DActiveMovieEvents2_DisplayModeChangeEventHandler();
 
     [Guid("B6CD6553-E9CB-11D0-821F-00A0C91F9CA0")]
