@@ -10,6 +10,9 @@ namespace Comm32 {
     [ComImport()]
     public class CommClass : _Comm, Comm, __Comm_Event {
         
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap7_482();
+        
         [DispId(-552)]
         [TypeLibFunc(((short)(64)))]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -379,5 +382,7 @@ namespace Comm32 {
         [DispId(1745027118)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_ParallelEnable([In(), Out()] ref bool value);
+        
+        public virtual extern event __Comm_OnCommEventHandler OnComm;
     }
 }

@@ -2,7 +2,6 @@ namespace Comm32 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
-    [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public delegate void __Comm_OnCommEventHandler();
     

@@ -27,7 +27,7 @@ namespace AxComm32
         /// attachment or if the cast there throws, and that is the state every wrapper's null check
         /// guards against.
         /// </summary>
-        private Comm32._Comm ocx;
+        private Comm32.Comm___v3 ocx;
         /// <summary>
         /// Receives the control's events and forwards them to this host. A new instance is created
         /// on each CreateSink call.
@@ -73,7 +73,7 @@ namespace AxComm32
             }
             // Reads the control's property directly on each call. Nothing is cached in this class,
             // so the value is always the control's current one.
-            return ocx.ParallelEnable;
+            return ocx.get_ParallelEnable();
         }
 
         // Summary:
@@ -129,7 +129,7 @@ namespace AxComm32
             }
             // Only a getter is exposed, so the device description can be read but not changed
             // through this class.
-            return ocx.DeviceName;
+            return ocx.get_DeviceName();
         }
 
         // Summary:
@@ -170,7 +170,7 @@ namespace AxComm32
             }
             // Returned as a byte rather than a char, so the value lies in 0 to 255 and needs a
             // cast to be shown as a character.
-            return ocx.EvtChar;
+            return ocx.get_EvtChar();
         }
 
         // Returns and sets the value indicating whether the control generates event when
@@ -189,7 +189,7 @@ namespace AxComm32
             }
             // Read live from the control; whether the event character triggers anything is decided
             // by the control, not by this class.
-            return ocx.EvtCharEnable;
+            return ocx.get_EvtCharEnable();
         }
 
         // Summary:
@@ -207,7 +207,7 @@ namespace AxComm32
             }
             // A byte like EvtChar; for example, a returned 26 becomes the character with code 26
             // after (char) casting.
-            return ocx.EOFChar;
+            return ocx.get_EOFChar();
         }
 
         // Summary:
@@ -225,7 +225,7 @@ namespace AxComm32
             }
             // Only reads the control's current Output value; this class exposes no way to assign
             // it, so nothing is sent from here.
-            return ocx.Output;
+            return ocx.get_Output();
         }
 
         // Summary:
@@ -243,7 +243,7 @@ namespace AxComm32
             }
             // Returned untyped as object with no conversion in this class, so the caller decides
             // how to cast what the control hands back.
-            return ocx.Input;
+            return ocx.get_Input();
         }
 
         // Summary:
@@ -260,7 +260,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // An int count read straight from the control; no range check is done here.
-            return ocx.SThreshold;
+            return ocx.get_SThreshold();
         }
 
         // Summary:
@@ -279,7 +279,7 @@ namespace AxComm32
             }
             // The settings string is returned as the control gives it; this class does no parsing
             // of its fields.
-            return ocx.Settings;
+            return ocx.get_Settings();
         }
 
         // Summary:
@@ -297,7 +297,7 @@ namespace AxComm32
             }
             // Read live, so it reflects any change the control itself has made since the last
             // call.
-            return ocx.RTSEnable;
+            return ocx.get_RTSEnable();
         }
 
         // Summary:
@@ -315,7 +315,7 @@ namespace AxComm32
             }
             // Comes back as a string although it is described as a count, so callers wanting a
             // number must parse it; for example, a returned "1" becomes 1 after int.Parse.
-            return ocx.RThreshold;
+            return ocx.get_RThreshold();
         }
 
         // Summary:
@@ -332,7 +332,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Also a string, unlike EOFChar and EvtChar, which come back as bytes.
-            return ocx.ParityReplace;
+            return ocx.get_ParityReplace();
         }
 
         // Summary:
@@ -350,7 +350,7 @@ namespace AxComm32
             }
             // Together with get_OutBufferCount this gives the free room: for a size of 512 and a
             // count of 100, 512 minus 100 leaves 412 bytes unused.
-            return ocx.OutBufferSize;
+            return ocx.get_OutBufferSize();
         }
 
         // Summary:
@@ -369,7 +369,7 @@ namespace AxComm32
             }
             // Read at call time, so two calls in a row can differ while the control is still
             // sending.
-            return ocx.OutBufferCount;
+            return ocx.get_OutBufferCount();
         }
 
         // Summary:
@@ -387,7 +387,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A plain bool from the control; the discarding itself happens inside the control.
-            return ocx.NullDiscard;
+            return ocx.get_NullDiscard();
         }
 
         // Summary:
@@ -405,7 +405,7 @@ namespace AxComm32
             }
             // Returns the control's enum value unchanged; INPUTMODES comes from the Comm32
             // assembly.
-            return ocx.InputMode;
+            return ocx.get_InputMode();
         }
 
         // Summary:
@@ -422,7 +422,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Passed through as the control reports it, with no adjustment in this class.
-            return ocx.InputLen;
+            return ocx.get_InputLen();
         }
 
         // Summary:
@@ -440,7 +440,7 @@ namespace AxComm32
             }
             // As on the output side, InBufferSize minus InBufferCount gives the unused room; a
             // size of 1024 with 1000 waiting leaves 24 bytes.
-            return ocx.InBufferSize;
+            return ocx.get_InBufferSize();
         }
 
         // Summary:
@@ -459,7 +459,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Read at call time, so the value can grow between calls while data keeps arriving.
-            return ocx.InBufferCount;
+            return ocx.get_InBufferCount();
         }
 
         // Summary:
@@ -477,7 +477,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returns the FLOWTYPES value unchanged from the control.
-            return ocx.Handshaking;
+            return ocx.get_Handshaking();
         }
 
         // Summary:
@@ -496,7 +496,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A plain bool read from the control each time.
-            return ocx.EOFEnable;
+            return ocx.get_EOFEnable();
         }
 
         // Summary:
@@ -513,7 +513,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Read live from the control, like RTSEnable.
-            return ocx.DTREnable;
+            return ocx.get_DTREnable();
         }
 
         // Summary:
@@ -530,7 +530,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned as the control reports it; this class does not assign or track it.
-            return ocx.CommID;
+            return ocx.get_CommID();
         }
 
         // Summary:
@@ -548,7 +548,7 @@ namespace AxComm32
             }
             // OnComm handlers receive only an empty EventArgs, so this getter is how they learn
             // which event occurred.
-            return ocx.CommEvent;
+            return ocx.get_CommEvent();
         }
 
         // Summary:
@@ -566,7 +566,7 @@ namespace AxComm32
             }
             // Port number as an int from the control; no check against get_PortExists is made
             // here.
-            return ocx.CommPort;
+            return ocx.get_CommPort();
         }
 
         // Summary:
@@ -584,7 +584,7 @@ namespace AxComm32
             }
             // Like the CTS and CD getters below, the line state is read from the control on each
             // call, so polling it gives the current value.
-            return ocx.DSRHolding;
+            return ocx.get_DSRHolding();
         }
 
         // Summary:
@@ -601,7 +601,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Same live read as DSRHolding.
-            return ocx.CTSHolding;
+            return ocx.get_CTSHolding();
         }
 
         // Summary:
@@ -618,7 +618,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Same live read as DSRHolding.
-            return ocx.CDHolding;
+            return ocx.get_CDHolding();
         }
 
         // Summary:
@@ -635,7 +635,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned as the control's own string, with no parsing or comparison here.
-            return ocx.Version;
+            return ocx.get_Version();
         }
 
         // Summary:
@@ -652,7 +652,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Only read here; this class offers no wrapper that opens or closes the port.
-            return ocx.PortOpen;
+            return ocx.get_PortOpen();
         }
 
         // Summary:
@@ -671,7 +671,7 @@ namespace AxComm32
                     AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Read from the control; this class does not change its behavior based on the value.
-            return ocx.TrialVersion;
+            return ocx.get_TrialVersion();
         }
 
 
@@ -734,10 +734,10 @@ namespace AxComm32
         {
             try
             {
-                // GetOcx returns the created COM object and the cast requires the _Comm interface.
+                // GetOcx returns the created COM object and the cast requires the Comm___v3 interface.
                 // If the cast throws, the exception is swallowed and ocx stays null, so every
                 // wrapper then throws InvalidActiveXStateException.
-                ocx = (Comm32._Comm)GetOcx();
+                ocx = (Comm32.Comm___v3)GetOcx();
             }
             catch (Exception)
             {
