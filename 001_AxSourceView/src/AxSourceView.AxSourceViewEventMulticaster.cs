@@ -14,7 +14,7 @@ namespace AxSourceView {
     /// Every callback is virtual, so a subclass can override a single one and leave the rest
     /// forwarding as they are.
     /// </summary>
-    public class AxSourceViewEventMulticaster : SourceView._ISourceViewEvents {
+    public partial class AxSourceViewEventMulticaster : SourceView._ISourceViewEvents {
 
         /// <summary>
         /// Set once by the constructor and used as both target and sender for every Raise call; a
@@ -24,6 +24,7 @@ namespace AxSourceView {
         
         public AxSourceViewEventMulticaster(AxSourceView parent) {
             this.parent = parent;
+            this.host = parent;
         }
         
         /// <summary>

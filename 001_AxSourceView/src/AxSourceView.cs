@@ -160,11 +160,11 @@ namespace AxSourceView
         /// <summary>
         /// From here on, members have no fallback. When ocx is null they throw
         /// AxHost.InvalidActiveXStateException, naming the member and whether it was a get, set or
-        /// call. Otherwise the value passes through unchanged, here as an enum from the SourceView
+        /// call. Otherwise the value passes through unchanged, here as an enum from the AMovie
         /// namespace.
         /// </summary>
         [DispId(-504)][DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual SourceView.BorderConstants BorderStyle
+        public virtual AMovie.BorderStyleConstants BorderStyle
         {
             get
             {
@@ -187,11 +187,11 @@ namespace AxSourceView
         }
 
         /// <summary>
-        /// Passed straight through as SourceView.AppearanceConstants. Nothing here checks the
+        /// Passed straight through as AMovie.AppearanceConstants. Nothing here checks the
         /// range, so any value the caller casts to the enum is sent to the editor.
         /// </summary>
         [DispId(-520)][DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual SourceView.AppearanceConstants Appearance
+        public virtual AMovie.AppearanceConstants Appearance
         {
             get
             {
@@ -1113,8 +1113,8 @@ namespace AxSourceView
         }
 
         /// <summary>
-        /// Fills three out values from a document position. The editor takes them by ref, so they
-        /// are zeroed first, and any the editor leaves unwritten come back as 0.
+        /// Fills three out values from a document position. They are zeroed first, then the editor
+        /// writes them as its out values.
         /// </summary>
         public virtual void DocToToken(int x, int y, out int tokenType, out int index, out int length)
         {
@@ -1122,12 +1122,11 @@ namespace AxSourceView
             {
                 throw new AxHost.InvalidActiveXStateException("DocToToken", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // C# requires these to be assigned before being passed by ref. Zero is also what the
-            // caller sees for any value the editor does not write.
+            // Zero until the editor writes its out values.
             tokenType = 0;
             index = 0;
             length = 0;
-            ocx.DocToToken(x, y, ref tokenType, ref index, ref length);
+            ocx.DocToToken(x, y, out tokenType, out index, out length);
         }
 
         /// <summary>
@@ -1143,7 +1142,7 @@ namespace AxSourceView
             }
             xDoc = 0;
             yDoc = 0;
-            ocx.DeviceToDoc(x, y, ref xDoc, ref yDoc);
+            ocx.DeviceToDoc(x, y, out xDoc, out yDoc);
         }
 
         /// <summary>
@@ -1157,7 +1156,7 @@ namespace AxSourceView
             }
             xDevice = 0;
             yDevice = 0;
-            ocx.DocToDevice(x, y, ref xDevice, ref yDevice);
+            ocx.DocToDevice(x, y, out xDevice, out yDevice);
         }
 
         /// <summary>
@@ -1303,7 +1302,7 @@ namespace AxSourceView
         }
 
         /// <summary>
-        /// Both outputs are zeroed and then filled by the editor through ref, as in the coordinate
+        /// Both outputs are zeroed and then filled by the editor as out values, as in the coordinate
         /// conversions.
         /// </summary>
         public virtual void GetScrollPos(out int x, out int y)
@@ -1314,7 +1313,7 @@ namespace AxSourceView
             }
             x = 0;
             y = 0;
-            ocx.GetScrollPos(ref x, ref y);
+            ocx.GetScrollPos(out x, out y);
         }
 
         /// <summary>
@@ -1412,7 +1411,7 @@ namespace AxSourceView
             xEnd = 0;
             yEnd = 0;
             // Any output the editor does not write stays 0.
-            ocx.GetSel(ref xStart, ref yStart, ref xEnd, ref yEnd);
+            ocx.GetSel(out xStart, out yStart, out xEnd, out yEnd);
         }
 
         /// <summary>
@@ -1451,7 +1450,7 @@ namespace AxSourceView
             }
             xView = 0;
             yView = 0;
-            ocx.DocToView(x, y, ref xView, ref yView);
+            ocx.DocToView(x, y, out xView, out yView);
         }
 
         /// <summary>
@@ -1465,7 +1464,7 @@ namespace AxSourceView
             }
             xDoc = 0;
             yDoc = 0;
-            ocx.ViewToDoc(x, y, ref xDoc, ref yDoc);
+            ocx.ViewToDoc(x, y, out xDoc, out yDoc);
         }
 
         /// <summary>
@@ -1479,7 +1478,7 @@ namespace AxSourceView
             }
             xDevice = 0;
             yDevice = 0;
-            ocx.ViewToDevice(x, y, ref xDevice, ref yDevice);
+            ocx.ViewToDevice(x, y, out xDevice, out yDevice);
         }
 
         /// <summary>
@@ -1518,7 +1517,7 @@ namespace AxSourceView
             }
             xView = 0;
             yView = 0;
-            ocx.DeviceToView(x, y, ref xView, ref yView);
+            ocx.DeviceToView(x, y, out xView, out yView);
         }
 
         /// <summary>

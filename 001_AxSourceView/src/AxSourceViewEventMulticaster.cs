@@ -19,7 +19,7 @@ namespace AxSourceView
     [System.Security.Permissions.HostProtection(System.Security.Permissions.SecurityAction.LinkDemand, MayLeakOnAbort = true, ExternalProcessMgmt = true, Resources = System.Security.Permissions.HostProtectionResource.ExternalProcessMgmt)]
     [ComVisible(false)]
     [ClassInterface(ClassInterfaceType.AutoDispatch)][ComSourceInterfaces(typeof(_ISourceViewEvents))]
-    public class AxSourceViewEventMulticaster
+    public partial class AxSourceViewEventMulticaster
     {
         /// <summary>
         /// Assigned only in the constructor and never replaced, so every callback goes to the
@@ -27,14 +27,6 @@ namespace AxSourceView
         /// </summary>
         private AxSourceView host;
 
-        /// <summary>
-        /// The host is stored without a null check. A null host would fail only when the first
-        /// callback arrives.
-        /// </summary>
-        public AxSourceViewEventMulticaster(AxSourceView host)
-        {
-            this.host = host;
-        }
 
 
 

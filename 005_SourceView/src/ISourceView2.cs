@@ -1,4 +1,6 @@
 using System.Runtime.InteropServices;
+using AppearanceConstants = AMovie.AppearanceConstants;
+using BorderConstants = AMovie.BorderStyleConstants;
 using System.Runtime.CompilerServices;
 using System;
 

@@ -3,6 +3,8 @@ namespace SourceView
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using AppearanceConstants = AMovie.AppearanceConstants;
+    using BorderConstants = AMovie.BorderStyleConstants;
 
     [ComImport, Guid("94204DD0-17CB-11D1-8F93-EC6D05C10000"), TypeLibType(4160)]
     public interface ISourceView

@@ -3,6 +3,8 @@ namespace SourceView
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using AppearanceConstants = AMovie.AppearanceConstants;
+    using BorderConstants = AMovie.BorderStyleConstants;
 
     [ComImport, TypeLibType((short) 0x1040), Guid("2F52AD80-4982-11D3-A5BE-E871FF902675")]
     public interface ISourceView3 : ISourceView2

@@ -23,7 +23,6 @@ namespace SourceView
         /// IDispatch, and every read or write crosses into the component, so nothing is cached in
         /// this class.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern string MLCommentStart
@@ -47,7 +46,6 @@ namespace SourceView
         /// MLCommentEnd lives on the same COM instance as MLCommentStart under DispId 2. Each
         /// property is set by its own call, so changing one never changes the other from this side.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern string MLCommentEnd
@@ -69,7 +67,6 @@ namespace SourceView
         /// SLCommentStart is DispId 3, and SLCommentStart2 is DispId 9. The component holds them as
         /// two separate properties, and each is written by its own call.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
         public virtual extern string SLCommentStart
@@ -91,7 +88,6 @@ namespace SourceView
         /// StringMarker is DispId 4 and travels as a BSTR like the comment markers. A second
         /// marker, StringMarker2, is reachable only through an ISourceLexParams3 reference.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern string StringMarker
@@ -112,7 +108,6 @@ namespace SourceView
         /// conversion, and the meaning of its value is defined inside the component rather than in
         /// this class.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern int Options
         {
@@ -157,7 +152,6 @@ namespace SourceView
         /// methods rather than next to SLCommentStart's 3, so a late-bound caller cannot derive one
         /// ID from the other.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
         public virtual extern string SLCommentStart2
@@ -197,7 +191,6 @@ namespace SourceView
         /// TypeOffset is DispId 12, a plain int read and written by value. Its value passes across
         /// unchanged in both directions.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
         public virtual extern int TypeOffset
         {
@@ -216,7 +209,6 @@ namespace SourceView
         /// validated in managed code, and if the component rejects it, the failing HRESULT surfaces
         /// as a COMException.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(13)]
         public virtual extern string User1RegExp
@@ -234,7 +226,6 @@ namespace SourceView
         /// User2RegExp is DispId 14 and takes the same BSTR round trip as User1RegExp. The two are
         /// independent properties, each written by its own call.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern string User2RegExp
@@ -254,7 +245,6 @@ namespace SourceView
         /// gives 15 + 12 = 27 for ScriptLex3, then 28, 29 and 30 for the rest, which matches the
         /// declarations below.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(15)]
         public virtual extern object ScriptLex0
@@ -277,7 +267,6 @@ namespace SourceView
         /// slot member is stored on the COM object, so fully configuring one slot takes four
         /// separate calls.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(16)]
         public virtual extern string ScriptStart0
@@ -295,7 +284,6 @@ namespace SourceView
         /// ScriptEnd0 is DispId 17, one above ScriptStart0. Every slot keeps that same offset of
         /// one between its start and end strings.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(17)]
         public virtual extern string ScriptEnd0
@@ -313,7 +301,6 @@ namespace SourceView
         /// ScriptOptions0 is DispId 18, slot 0's integer and the last of its four IDs, so slot 1
         /// begins at 19.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
         public virtual extern int ScriptOptions0
         {
@@ -329,7 +316,6 @@ namespace SourceView
         /// Slot 1 begins at DispId 19 = 15 + 4 × 1. Like ScriptLex0 it holds an interface pointer,
         /// and a null pointer from the getter comes back as null.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(19)]
         public virtual extern object ScriptLex1
@@ -348,7 +334,6 @@ namespace SourceView
         /// code that loops over slot numbers has to switch on the number to reach the right
         /// property.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(20)]
         public virtual extern string ScriptStart1
@@ -365,7 +350,6 @@ namespace SourceView
         /// <summary>
         /// ScriptEnd1 is DispId 21 = 15 + 4 × 1 + 2, the second string of slot 1, sent as a BSTR.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(21)]
         public virtual extern string ScriptEnd1
@@ -382,7 +366,6 @@ namespace SourceView
         /// <summary>
         /// ScriptOptions1 is DispId 22 = 15 + 4 × 1 + 3, an int passed by value that closes slot 1.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(22)]
         public virtual extern int ScriptOptions1
         {
@@ -398,7 +381,6 @@ namespace SourceView
         /// Slot 2 begins at DispId 23 = 15 + 4 × 2. ScriptLex2 is marshalled as IUnknown, like the
         /// other ScriptLex members.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(23)]
         public virtual extern object ScriptLex2
@@ -418,7 +400,6 @@ namespace SourceView
         /// <summary>
         /// ScriptStart2 is DispId 24, the string of slot 2, carried as a BSTR.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(24)]
         public virtual extern string ScriptStart2
@@ -436,7 +417,6 @@ namespace SourceView
         /// ScriptEnd2 is DispId 25 = 15 + 4 × 2 + 2, sent and returned as a BSTR like the other
         /// slot strings.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(25)]
         public virtual extern string ScriptEnd2
@@ -454,7 +434,6 @@ namespace SourceView
         /// ScriptOptions2 is DispId 26, slot 2's integer. It is independent of the Options property
         /// at DispId 5.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(26)]
         public virtual extern int ScriptOptions2
         {
@@ -469,7 +448,6 @@ namespace SourceView
         /// <summary>
         /// Slot 3 begins at DispId 27 = 15 + 4 × 3 with ScriptLex3, an IUnknown-marshalled object.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(27)]
         public virtual extern object ScriptLex3
@@ -486,7 +464,6 @@ namespace SourceView
         /// <summary>
         /// ScriptStart3 is DispId 28, slot 3's first string.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(28)]
         public virtual extern string ScriptStart3
@@ -503,7 +480,6 @@ namespace SourceView
         /// <summary>
         /// ScriptEnd3 is DispId 29, slot 3's second string, one above ScriptStart3.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(29)]
         public virtual extern string ScriptEnd3
@@ -520,7 +496,6 @@ namespace SourceView
         /// <summary>
         /// ScriptOptions3 is DispId 30 = 15 + 4 × 3 + 3, closing slot 3.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(30)]
         public virtual extern int ScriptOptions3
         {
@@ -535,7 +510,6 @@ namespace SourceView
         /// <summary>
         /// Slot 4 begins at DispId 31 = 15 + 4 × 4, the middle of the eight slots.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(31)]
         public virtual extern object ScriptLex4
@@ -554,7 +528,6 @@ namespace SourceView
         /// <summary>
         /// ScriptStart4 is DispId 32, slot 4's first string, carried as a BSTR.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(32)]
         public virtual extern string ScriptStart4
@@ -571,7 +544,6 @@ namespace SourceView
         /// <summary>
         /// ScriptEnd4 is DispId 33, slot 4's second string.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(33)]
         public virtual extern string ScriptEnd4
@@ -588,7 +560,6 @@ namespace SourceView
         /// <summary>
         /// ScriptOptions4 is DispId 34 = 15 + 4 × 4 + 3, slot 4's integer.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(34)]
         public virtual extern int ScriptOptions4
         {
@@ -603,7 +574,6 @@ namespace SourceView
         /// <summary>
         /// Slot 5 begins at DispId 35 = 15 + 4 × 5 with ScriptLex5.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(35)]
         public virtual extern object ScriptLex5
@@ -620,7 +590,6 @@ namespace SourceView
         /// <summary>
         /// ScriptStart5 is DispId 36, the first string of slot 5.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(36)]
         public virtual extern string ScriptStart5
@@ -637,7 +606,6 @@ namespace SourceView
         /// <summary>
         /// ScriptEnd5 is DispId 37, the second string of slot 5.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(37)]
         public virtual extern string ScriptEnd5
@@ -654,7 +622,6 @@ namespace SourceView
         /// <summary>
         /// ScriptOptions5 is DispId 38 = 15 + 4 × 5 + 3, closing slot 5.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(38)]
         public virtual extern int ScriptOptions5
         {
@@ -669,7 +636,6 @@ namespace SourceView
         /// <summary>
         /// Slot 6 begins at DispId 39 = 15 + 4 × 6 with ScriptLex6.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(39)]
         public virtual extern object ScriptLex6
@@ -686,7 +652,6 @@ namespace SourceView
         /// <summary>
         /// ScriptStart6 is DispId 40, slot 6's first string.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(40)]
         public virtual extern string ScriptStart6
@@ -703,7 +668,6 @@ namespace SourceView
         /// <summary>
         /// ScriptEnd6 is DispId 41, slot 6's second string.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(41)]
         public virtual extern string ScriptEnd6
@@ -720,7 +684,6 @@ namespace SourceView
         /// <summary>
         /// ScriptOptions6 is DispId 42 = 15 + 4 × 6 + 3, slot 6's integer.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(42)]
         public virtual extern int ScriptOptions6
         {
@@ -736,7 +699,6 @@ namespace SourceView
         /// Slot 7 is the last, beginning at DispId 43 = 15 + 4 × 7. There is no slot 8 member, so a
         /// slot number above 7 has nothing to map to.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [global::System.Runtime.InteropServices.DispIdAttribute(43)]
         public virtual extern object ScriptLex7
@@ -753,7 +715,6 @@ namespace SourceView
         /// <summary>
         /// ScriptStart7 is DispId 44, the first string of the last slot.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(44)]
         public virtual extern string ScriptStart7
@@ -770,7 +731,6 @@ namespace SourceView
         /// <summary>
         /// ScriptEnd7 is DispId 45, the second string of the last slot.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(45)]
         public virtual extern string ScriptEnd7
@@ -788,7 +748,6 @@ namespace SourceView
         /// ScriptOptions7 is DispId 46 = 15 + 4 × 7 + 3, the highest slot ID. 46 + 1 = 47 is where
         /// SymbolRegExp picks up the numbering.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(46)]
         public virtual extern int ScriptOptions7
         {
@@ -804,7 +763,6 @@ namespace SourceView
         /// SymbolRegExp is DispId 47 and follows the eight slots, which fill 15 through 15 + 4 × 8
         /// − 1 = 46. It is a pattern string sent as a BSTR.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(47)]
         public virtual extern string SymbolRegExp
@@ -822,7 +780,6 @@ namespace SourceView
         /// NumberRegExp is DispId 48. Like the other pattern strings, it is only carried as text in
         /// this class and not checked.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(48)]
         public virtual extern string NumberRegExp
@@ -840,7 +797,6 @@ namespace SourceView
         /// FloatRegExp is DispId 49, a third pattern string alongside NumberRegExp. Each is a
         /// separate property written by its own call.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.InteropServices.DispIdAttribute(49)]
         public virtual extern string FloatRegExp

@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using AppearanceConstants = AMovie.AppearanceConstants;
+using BorderConstants = AMovie.BorderStyleConstants;
 
 namespace SourceView
 {
@@ -9,7 +11,7 @@ namespace SourceView
     [Guid("6FD2BDEA-A4EE-4660-AE79-CA1FD5A194B6")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed)]
     [ComSourceInterfaces("SourceView._ISourceViewEvents\0\0")]
-    public class SourceViewClass : ISourceView4, SourceView, _ISourceViewEvents_Event, ISourceView3, ISourceView2, ISourceView, ISourceViewMessages
+    public class SourceViewClass : ISourceView4, _ISourceViewEvents_Event, ISourceView3, ISourceView2, ISourceView, ISourceViewMessages
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

@@ -4,100 +4,76 @@ using System.Runtime.InteropServices;
 
 namespace SourceView
 {
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_ClickEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_DblClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_KeyDownEventHandler([In] [Out] ref short KeyCode, [In] int Shift);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_KeyPressEventHandler([In] [Out] ref short KeyCode);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_KeyUpEventHandler([In] [Out] ref short KeyCode, [In] int Shift);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_MouseDownEventHandler([In] short Buttons, [In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_MouseMoveEventHandler([In] short Buttons, [In] short Shift, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_MouseUpEventHandler([In] short Buttons, [In] short Shift, [In] int X, [In] int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_DoCreateCaretEventHandler([In] [Out] ref bool EnableDefault);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_KillFocusEventHandler([In] int Hwnd);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_CaretMoveEventHandler([In] [Out] ref int X, [In] [Out] ref int Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_DoTextNotFoundEventHandler([In] [Out] ref bool EnableDefault);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_RequestScrollEventHandler([In] int X, [In] int Y, [In] [Out] ref bool Cancel);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_LinesChangedEventHandler([In] int StartIndex, [In] int EndIndex);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate int _ISourceViewEvents_DragEnterEventHandler([In] [MarshalAs(UnmanagedType.IUnknown)] object DataObject, [In] int KeyState, [In] int X, [In] int Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_DragLeaveEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_ExecuteCommandEventHandler([In] [Out] ref int Command);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_NumFramesChangedEventHandler([In] int Total, [In] int You);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_DocModifiedChangeEventHandler([In] bool Modified);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_DocPathChangeEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string Path);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate int _ISourceViewEvents_DragEnterVBEventHandler([In] int KeyState, [In] int X, [In] int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_TextInsertedEventHandler([In] int XStart, [In] int YStart, [In] int XEnd, [In] int YEnd);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ISourceViewEvents_TextDeletedEventHandler([In] int XStart, [In] int YStart, [In] int XEnd, [In] int YEnd);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ISourceViewEvents_SelectionChangedEventHandler();
 
     [Guid("AE211921-30DF-11D1-8F93-EC6D05C10000")]
