@@ -77,7 +77,7 @@ namespace AMovie
         {
             lock (this)
             {
-                int aHelperCount = m_aEventSinkHelpers.Count;
+                int aHelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < aHelperCount; i++)
                 {
                     DActiveMovieEvents2_SinkHelper aEventSinkHelper = (DActiveMovieEvents2_SinkHelper)m_aEventSinkHelpers[i];

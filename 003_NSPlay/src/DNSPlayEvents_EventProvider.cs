@@ -81,7 +81,7 @@ namespace NSPlay
         {
             lock (this)
             {
-                int aHelperCount = m_aEventSinkHelpers.Count;
+                int aHelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < aHelperCount; i++)
                 {
                     DNSPlayEvents_SinkHelper aEventSinkHelper = (DNSPlayEvents_SinkHelper)m_aEventSinkHelpers[i];

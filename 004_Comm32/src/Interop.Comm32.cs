@@ -72,7 +72,7 @@ namespace Comm32
 		{
 			lock(this)
 			{
-				int aHelperCount = m_aEventSinkHelpers.Count;
+				int aHelperCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 		
 				for(int i=0; i < aHelperCount; i++)
 				{
