@@ -14,7 +14,7 @@ namespace Comm32 {
         public virtual extern void _VtblGap7_482();
         
         [DispId(-552)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowAboutBox();
         
@@ -22,12 +22,12 @@ namespace Comm32 {
         ///True when this is the trial version.
         ///</summary>
         [DispId(1745027098)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_TrialVersion();
         
         [DispId(1745027098)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_TrialVersion([In(), Out()] ref bool value);
         
@@ -35,12 +35,12 @@ namespace Comm32 {
         ///Indicates whether the communications port is open.
         ///</summary>
         [DispId(1745027097)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_PortOpen();
         
         [DispId(1745027097)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_PortOpen([In(), Out()] ref bool value);
         
@@ -60,12 +60,12 @@ namespace Comm32 {
         ///Indicates the state of the CD (receive line signal detect) line of the communications port. True if CD is high; false if it is low or if CommPort is closed.
         ///</summary>
         [DispId(1745027094)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_CDHolding();
         
         [DispId(1745027094)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_CDHolding([In(), Out()] ref bool value);
         
@@ -73,12 +73,12 @@ namespace Comm32 {
         ///Indicates the state of the CTS (clear to send) line of the communications port. True if CTS is high; false if it is low or if CommPort is closed.
         ///</summary>
         [DispId(1745027093)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_CTSHolding();
         
         [DispId(1745027093)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_CTSHolding([In(), Out()] ref bool value);
         
@@ -86,12 +86,12 @@ namespace Comm32 {
         ///Indicates the state of the DSR (data set ready) line of the communications port. True if DSR is high; false if it is low or if CommPort is closed.
         ///</summary>
         [DispId(1745027092)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_DSRHolding();
         
         [DispId(1745027092)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_DSRHolding([In(), Out()] ref bool value);
         
@@ -110,22 +110,22 @@ namespace Comm32 {
         ///Returns the type of event that last occurred.
         ///</summary>
         [DispId(1745027090)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern EVENTTYPES get_CommEvent();
         
         [DispId(1745027090)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_CommEvent([In(), Out()] ref EVENTTYPES value);
         
         [DispId(1745027089)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_CommID();
         
         [DispId(1745027089)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_CommID([In(), Out()] ref int value);
         
@@ -166,12 +166,12 @@ namespace Comm32 {
         ///Number of bytes in the receive buffer.
         ///</summary>
         [DispId(1745027085)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_InBufferCount();
         
         [DispId(1745027085)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_InBufferCount([In(), Out()] ref int value);
         
@@ -223,12 +223,12 @@ namespace Comm32 {
         ///Number of bytes in the transmit buffer.
         ///</summary>
         [DispId(1745027080)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_OutBufferCount();
         
         [DispId(1745027080)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_OutBufferCount([In(), Out()] ref int value);
         
@@ -305,13 +305,13 @@ namespace Comm32 {
         ///Reads data from the receive buffer.
         ///</summary>
         [DispId(1745027073)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_Input();
         
         [DispId(1745027073)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Input([In(), Out(), MarshalAs(UnmanagedType.Struct)] ref object value);
         
@@ -319,13 +319,13 @@ namespace Comm32 {
         ///Writes data to the transmit buffer.
         ///</summary>
         [DispId(1745027072)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_Output();
         
         [DispId(1745027072)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Output([In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string value);
         
@@ -371,7 +371,7 @@ namespace Comm32 {
         ///Port availability.
         ///</summary>
         [DispId(1745027116)]
-        [TypeLibFunc(((short)(1024)))]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_PortExists([In(), Out()] ref int p);
         

@@ -9,21 +9,21 @@ namespace Comm32
         void _VtblGap7_482();
 
         [System.Runtime.InteropServices.DispId(-552)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void ShowAboutBox();
 
         [System.Runtime.InteropServices.DispId(1745027098)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         bool get_TrialVersion();
         [System.Runtime.InteropServices.DispId(1745027098)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_TrialVersion([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027097)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         bool get_PortOpen();
         [System.Runtime.InteropServices.DispId(1745027097)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_PortOpen([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027096)]
@@ -36,24 +36,24 @@ namespace Comm32
         void set_Break([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027094)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         bool get_CDHolding();
         [System.Runtime.InteropServices.DispId(1745027094)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_CDHolding([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027093)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         bool get_CTSHolding();
         [System.Runtime.InteropServices.DispId(1745027093)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_CTSHolding([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027092)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         bool get_DSRHolding();
         [System.Runtime.InteropServices.DispId(1745027092)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_DSRHolding([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027091)]
@@ -62,17 +62,17 @@ namespace Comm32
         void set_CommPort([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p0);
 
         [System.Runtime.InteropServices.DispId(1745027090)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         Comm32.EVENTTYPES get_CommEvent();
         [System.Runtime.InteropServices.DispId(1745027090)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_CommEvent([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref Comm32.EVENTTYPES p0);
 
         [System.Runtime.InteropServices.DispId(1745027089)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         int get_CommID();
         [System.Runtime.InteropServices.DispId(1745027089)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_CommID([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p0);
 
         [System.Runtime.InteropServices.DispId(1745027088)]
@@ -91,10 +91,10 @@ namespace Comm32
         void set_Handshaking([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref Comm32.FLOWTYPES p0);
 
         [System.Runtime.InteropServices.DispId(1745027085)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         int get_InBufferCount();
         [System.Runtime.InteropServices.DispId(1745027085)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_InBufferCount([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p0);
 
         [System.Runtime.InteropServices.DispId(1745027084)]
@@ -118,10 +118,10 @@ namespace Comm32
         void set_NullDiscard([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool p0);
 
         [System.Runtime.InteropServices.DispId(1745027080)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         int get_OutBufferCount();
         [System.Runtime.InteropServices.DispId(1745027080)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_OutBufferCount([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p0);
 
         [System.Runtime.InteropServices.DispId(1745027079)]
@@ -158,19 +158,19 @@ namespace Comm32
         void set_SThreshold([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p0);
 
         [System.Runtime.InteropServices.DispId(1745027073)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object get_Input();
         [System.Runtime.InteropServices.DispId(1745027073)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_Input([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object p0);
 
         [System.Runtime.InteropServices.DispId(1745027072)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_Output();
         [System.Runtime.InteropServices.DispId(1745027072)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         void set_Output([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
         [System.Runtime.InteropServices.DispId(1745027101)]
@@ -199,12 +199,12 @@ namespace Comm32
         void set_DeviceName([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
 
         [System.Runtime.InteropServices.DispId(1745027117)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_InstalledDrivers([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p);
 
         [System.Runtime.InteropServices.DispId(1745027116)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         bool get_PortExists([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref int p);
 
         [System.Runtime.InteropServices.DispId(1745027118)]

@@ -3,7 +3,7 @@ namespace Comm32 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("07808FC6-D32F-471A-92CD-B251F23F9362")]
     [ComConversionLoss]
     [ComImport]
@@ -11,28 +11,28 @@ namespace Comm32 {
         [SpecialName]
         void _VtblGap7_482();
         [DispId(-552)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ShowAboutBox();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x6803001a)]
-        [TypeLibFunc(0x440)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FHidden)]
         bool get_TrialVersion();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x6803001a)]
-        [TypeLibFunc(0x440)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FHidden)]
         void set_TrialVersion([In][Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030019)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         bool get_PortOpen();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030019)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         void set_PortOpen([In][Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
@@ -49,32 +49,32 @@ namespace Comm32 {
         void set_Break([In][Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x68030016)]
         bool get_CDHolding();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030016)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         void set_CDHolding([In][Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030015)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         bool get_CTSHolding();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x68030015)]
         void set_CTSHolding([In][Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x68030014)]
         bool get_DSRHolding();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x68030014)]
         void set_DSRHolding([In][Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -87,22 +87,22 @@ namespace Comm32 {
         void set_CommPort([In][Out] ref int p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x68030012)]
         EVENTTYPES get_CommEvent();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030012)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         void set_CommEvent([In][Out] ref EVENTTYPES p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x68030011)]
         int get_CommID();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x68030011)]
         void set_CommID([In][Out] ref int p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -132,11 +132,11 @@ namespace Comm32 {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x6803000d)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         int get_InBufferCount();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x6803000d)]
         void set_InBufferCount([In][Out] ref int p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -174,12 +174,12 @@ namespace Comm32 {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030008)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         int get_OutBufferCount();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030008)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         void set_OutBufferCount([In][Out] ref int p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
@@ -235,24 +235,24 @@ namespace Comm32 {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030001)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object get_Input();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030001)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         void set_Input([In][Out][MarshalAs(UnmanagedType.Struct)] ref object p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030000)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_Output();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x68030000)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         void set_Output([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
@@ -293,14 +293,14 @@ namespace Comm32 {
         void set_DeviceName([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         [DispId(0x6803002d)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_InstalledDrivers([In][Out] ref int p);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]
         [DispId(0x6803002c)]
-        [TypeLibFunc(0x400)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
         bool get_PortExists([In][Out] ref int p);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [SpecialName]

@@ -6,9 +6,9 @@ namespace Comm32 {
     public delegate void __Comm_OnCommEventHandler();
     
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4240)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     [GuidAttribute("6A9E43B7-CAC9-4A02-966C-D0DAD257B331")]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __Comm {
         
         [DispId(1)]
@@ -18,7 +18,7 @@ namespace Comm32 {
     }
     
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4304)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [GuidAttribute("1C996A11-398F-4F73-AC51-75487538C56C")]
     [ComConversionLossAttribute()]
     public interface _Comm {
@@ -27,31 +27,31 @@ namespace Comm32 {
         void _VtblGap7_482();
         
         [DispId(-552)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ShowAboutBox();
         
         [DispId(1745027098)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1088)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool get_TrialVersion();
         
         [DispId(1745027098)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1088)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable | TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_TrialVersion([In] [Out] ref bool p0);
         
         [DispId(1745027097)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool get_PortOpen();
         
         [DispId(1745027097)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_PortOpen([In] [Out] ref bool p0);
         
@@ -68,37 +68,37 @@ namespace Comm32 {
         
         [DispId(1745027094)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool get_CDHolding();
         
         [DispId(1745027094)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_CDHolding([In] [Out] ref bool p0);
         
         [DispId(1745027093)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool get_CTSHolding();
         
         [DispId(1745027093)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_CTSHolding([In] [Out] ref bool p0);
         
         [DispId(1745027092)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool get_DSRHolding();
         
         [DispId(1745027092)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_DSRHolding([In] [Out] ref bool p0);
         
@@ -114,25 +114,25 @@ namespace Comm32 {
         
         [DispId(1745027090)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         EVENTTYPES get_CommEvent();
         
         [DispId(1745027090)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_CommEvent([In] [Out] ref EVENTTYPES p0);
         
         [DispId(1745027089)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int get_CommID();
         
         [DispId(1745027089)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_CommID([In] [Out] ref int p0);
         
@@ -168,13 +168,13 @@ namespace Comm32 {
         
         [DispId(1745027085)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int get_InBufferCount();
         
         [DispId(1745027085)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_InBufferCount([In] [Out] ref int p0);
         
@@ -220,13 +220,13 @@ namespace Comm32 {
         
         [DispId(1745027080)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int get_OutBufferCount();
         
         [DispId(1745027080)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_OutBufferCount([In] [Out] ref int p0);
         
@@ -295,27 +295,27 @@ namespace Comm32 {
         
         [DispId(1745027073)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         object get_Input();
         
         [DispId(1745027073)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_Input([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object p0);
         
         [DispId(1745027072)]
         [SpecialName()]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         string get_Output();
         
         [DispId(1745027072)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void set_Output([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
         
@@ -367,7 +367,7 @@ namespace Comm32 {
         
         [DispId(1745027116)]
         [SpecialName()]
-        [TypeLibFuncAttribute(((short)(1024)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FNonBrowsable)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool get_PortExists([In] [Out] ref int p);
         

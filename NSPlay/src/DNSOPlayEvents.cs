@@ -3,7 +3,7 @@ namespace NSPlay
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("2179C5D2-EBFF-11CF-B6FD-00AA00B4E220"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1010)]
+    [ComImport, Guid("2179C5D2-EBFF-11CF-B6FD-00AA00B4E220"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface DNSOPlayEvents
     {
         [DispId(-600), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

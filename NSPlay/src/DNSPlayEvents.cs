@@ -3,7 +3,7 @@ namespace NSPlay
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("E7C4BE81-7960-11D0-B727-00AA00B4E220"), TypeLibType(0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("E7C4BE81-7960-11D0-B727-00AA00B4E220"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DNSPlayEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-600)]

@@ -4,7 +4,7 @@ namespace NSPlay
     using System.Runtime.InteropServices;
 
     [Guid("E7C4BE80-7960-11D0-B727-00AA00B4E220")]
-    [TypeLibType(0x1050)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface INSPlay : INSOPlay
     {
@@ -76,7 +76,7 @@ namespace NSPlay
     
         [DispId(0x3ff)]
         bool TransparentOnStop
-        { [DispId(0x3ff), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(0x40)] get; [DispId(0x3ff), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(0x40)] [param: In] set; }
+        { [DispId(0x3ff), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [DispId(0x3ff), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(0x401)]
         bool ClickToPlay { [DispId(0x401), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [DispId(0x401), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
@@ -146,7 +146,7 @@ namespace NSPlay
         
         [DispId(0x416)]
         bool AnimationOnStop
-        { [DispId(0x416), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(0x40)] get; [DispId(0x416), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(0x40)] [param: In] set; }
+        { [DispId(0x416), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [DispId(0x416), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
    
         [DispId(0x7d1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Play();

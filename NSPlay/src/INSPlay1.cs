@@ -4,7 +4,7 @@ namespace NSPlay
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("265EC141-AE62-11D1-8500-00A0C91F9CA0"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("265EC141-AE62-11D1-8500-00A0C91F9CA0"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden)]
 public interface INSPlay1 : INSPlay
 {
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,7 +6,7 @@ namespace SourceView
     using System.Runtime.InteropServices;
     
     [System.Runtime.InteropServices.GuidAttribute("C1BA4C70-0F4F-11D1-8F93-EC6D05C10000")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport()]
     public interface ISourceDoc
     {

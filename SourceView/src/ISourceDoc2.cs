@@ -5,7 +5,7 @@ namespace SourceView
     using System;
     
     
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("A0595F8D-996F-467A-B9FA-5DC80879AC6E")]
     [ComImport()]
     public interface ISourceDoc2 : ISourceDoc

@@ -7,7 +7,7 @@ namespace SourceView
     
     [ComImport()]
     [Guid("CE5C81F9-0AC6-400E-83E2-C142B27A2EAF")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISourceDoc4 : SourceView.ISourceDoc3
     {
         
@@ -564,7 +564,7 @@ namespace SourceView
 
     [ComImport()]
     [Guid("E3BA8711-8005-11D3-ADE5-9C938E6B2E50")]
-    [InterfaceType(((short)(1)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISourceDocEvents3
     {
         

@@ -5,7 +5,7 @@ namespace SourceView
     
     
     [System.Runtime.InteropServices.GuidAttribute("4917FA4B-8B9B-47E0-BF46-20F38E0A3CF7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISourceLexParams4 : ISourceLexParams3
     {
@@ -40,7 +40,7 @@ namespace SourceView
     }
     
     [System.Runtime.InteropServices.GuidAttribute("CBB84175-AA59-11D2-AD06-E7A09A4E8553")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISourceLicense
     {
@@ -51,7 +51,7 @@ namespace SourceView
     }
     
     [System.Runtime.InteropServices.GuidAttribute("ED84A421-3B15-11D1-8F93-EC6D05C10000")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISourceOp
     {
@@ -64,7 +64,7 @@ namespace SourceView
     }
     
     [System.Runtime.InteropServices.GuidAttribute("572B70E1-3492-11D2-8739-444553540000")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISourceOp2 : ISourceOp
     {
@@ -80,7 +80,7 @@ namespace SourceView
     }
     
     [System.Runtime.InteropServices.GuidAttribute("D5E2D485-1BB8-11D1-8F93-EC6D05C10000")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISourceTokenInfo
     {

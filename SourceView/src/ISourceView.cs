@@ -6,7 +6,7 @@ namespace SourceView
     using AppearanceConstants = AMovie.AppearanceConstants;
     using BorderConstants = AMovie.BorderStyleConstants;
 
-    [ComImport, Guid("94204DD0-17CB-11D1-8F93-EC6D05C10000"), TypeLibType(4160)]
+    [ComImport, Guid("94204DD0-17CB-11D1-8F93-EC6D05C10000"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ISourceView
     {
         [DispId(-513), ComAliasName("stdole.OLE_COLOR")]

@@ -7,7 +7,7 @@ using System;
 
 namespace SourceView
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("FF562D64-39B4-11D2-8739-444553540000")]
 	[ComImport]
 	public interface ISourceView2 : ISourceView

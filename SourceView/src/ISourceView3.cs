@@ -6,7 +6,7 @@ namespace SourceView
     using AppearanceConstants = AMovie.AppearanceConstants;
     using BorderConstants = AMovie.BorderStyleConstants;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("2F52AD80-4982-11D3-A5BE-E871FF902675")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2F52AD80-4982-11D3-A5BE-E871FF902675")]
     public interface ISourceView3 : ISourceView2
     {
         [DispId(-513), ComAliasName("stdole.OLE_COLOR")]

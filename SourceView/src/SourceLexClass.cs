@@ -11,8 +11,8 @@ namespace SourceView
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("FCFA1AA1-8DD8-4C30-96E3-9DB4988ADBBF")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SourceLexClass : ISourceLexParams4, SourceLex, ISourceLexParams3, ISourceLexParams2, ISourceLexParams, ISourceLex4
     {
         

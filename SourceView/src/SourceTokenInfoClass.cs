@@ -7,7 +7,7 @@ namespace SourceView
 	[Guid("800CAB5D-1067-44A0-8E9B-018575F4B6DC")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class SourceTokenInfoClass : ISourceTokenInfo, SourceTokenInfo
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
