@@ -51,8 +51,7 @@ namespace AxComm32
         {
             // Registering this delegate lets AxHost route its About action to CtlShowAboutBox,
             // which asks the control to show its own dialog.
-            AboutBoxDelegate d = new AboutBoxDelegate(CtlShowAboutBox);
-            SetAboutBoxDelegate(d);
+            SetAboutBoxDelegate(new AboutBoxDelegate(CtlShowAboutBox));
         }
 
         // Summary:

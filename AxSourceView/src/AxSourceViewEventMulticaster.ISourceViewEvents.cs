@@ -24,7 +24,6 @@ namespace AxSourceView {
         
         public AxSourceViewEventMulticaster(AxSourceView parent) {
             this.parent = parent;
-            this.host = parent;
         }
         
         /// <summary>
@@ -50,8 +49,7 @@ namespace AxSourceView {
         /// </summary>
         public virtual int DragEnterVB(int keyState, int x, int y) {
             _ISourceViewEvents_DragEnterVBEvent e = new _ISourceViewEvents_DragEnterVBEvent(keyState, x, y);
-            int retVal = parent.RaiseOnDragEnterVB(parent,e);
-            return retVal;
+            return parent.RaiseOnDragEnterVB(parent,e);
         }
         
         public virtual void DocPathChange(string path) {
@@ -92,8 +90,7 @@ namespace AxSourceView {
         /// </summary>
         public virtual int DragEnter(object dataObject, int keyState, int x, int y) {
             _ISourceViewEvents_DragEnterEvent e = new _ISourceViewEvents_DragEnterEvent(dataObject, keyState, x, y);
-            int retVal = parent.RaiseOnDragEnterEvent(parent,e);
-            return retVal;
+            return parent.RaiseOnDragEnterEvent(parent,e);
         }
         
         public virtual void LinesChanged(int startIndex, int endIndex) {

@@ -2,7 +2,7 @@
  * Receives the editor's event callbacks and forwards each one, with sender and arguments
  * unchanged, to the matching internal Raise method on the AxSourceView that created it.
  * AxSourceView.CreateSink constructs it and passes it to a connection point cookie. Its only state
- * is the host reference set in the constructor. The two drag-enter callbacks return the int
+ * is the parent reference set in the constructor. The two drag-enter callbacks return the int
  * produced by the host's handlers, and the rest return nothing.
  */
 using System.Runtime.InteropServices;
@@ -21,34 +21,23 @@ namespace AxSourceView
     [ClassInterface(ClassInterfaceType.AutoDispatch)][ComSourceInterfaces(typeof(_ISourceViewEvents))]
     public partial class AxSourceViewEventMulticaster
     {
-        /// <summary>
-        /// Assigned only in the constructor and never replaced, so every callback goes to the
-        /// control that created this instance.
-        /// </summary>
-        private AxSourceView host;
-
-
-
-
-
-
         #region _ISourceViewEvents implementation
 
         //event handlers
         public void OnSelectionChanged(object sender, System.EventArgs e)
         {
             // Void callbacks like this one have no result to return; they only forward.
-            host.RaiseOnSelectionChanged(sender, e);
+            parent.RaiseOnSelectionChanged(sender, e);
         }
 
         public void OnTextDeleted(object sender, _ISourceViewEvents_TextDeletedEvent e)
         {
-            host.RaiseOnTextDeleted(sender, e);
+            parent.RaiseOnTextDeleted(sender, e);
         }
 
         public void OnTextInserted(object sender, _ISourceViewEvents_TextInsertedEvent e)
         {
-            host.RaiseOnTextInserted(sender, e);
+            parent.RaiseOnTextInserted(sender, e);
         }
 
         /// <summary>
@@ -57,32 +46,32 @@ namespace AxSourceView
         /// </summary>
         public int OnDragEnterVB(object sender, _ISourceViewEvents_DragEnterVBEvent e)
         {
-            return host.RaiseOnDragEnterVB(sender, e);
+            return parent.RaiseOnDragEnterVB(sender, e);
         }
 
         public void OnDocPathChange(object sender, _ISourceViewEvents_DocPathChangeEvent e)
         {
-            host.RaiseOnDocPathChange(sender, e);
+            parent.RaiseOnDocPathChange(sender, e);
         }
 
         public void OnDocModifiedChange(object sender, _ISourceViewEvents_DocModifiedChangeEvent e)
         {
-            host.RaiseOnDocModifiedChange(sender, e);
+            parent.RaiseOnDocModifiedChange(sender, e);
         }
 
         public void OnNumFramesChanged(object sender, _ISourceViewEvents_NumFramesChangedEvent e)
         {
-            host.RaiseOnNumFramesChanged(sender, e);
+            parent.RaiseOnNumFramesChanged(sender, e);
         }
 
         public void OnExecuteCommandEvent(object sender, _ISourceViewEvents_ExecuteCommandEvent e)
         {
-            host.RaiseOnExecuteCommandEvent(sender, e);
+            parent.RaiseOnExecuteCommandEvent(sender, e);
         }
 
         public void OnDragLeaveEvent(object sender, System.EventArgs e)
         {
-            host.RaiseOnDragLeaveEvent(sender, e);
+            parent.RaiseOnDragLeaveEvent(sender, e);
         }
 
         /// <summary>
@@ -90,78 +79,78 @@ namespace AxSourceView
         /// </summary>
         public int OnDragEnterEvent(object sender, _ISourceViewEvents_DragEnterEvent e)
         {
-            return host.RaiseOnDragEnterEvent(sender, e);
+            return parent.RaiseOnDragEnterEvent(sender, e);
         }
 
         public void OnLinesChanged(object sender, _ISourceViewEvents_LinesChangedEvent e)
         {
-            host.RaiseOnLinesChanged(sender, e);
+            parent.RaiseOnLinesChanged(sender, e);
         }
 
         public void OnRequestScroll(object sender, _ISourceViewEvents_RequestScrollEvent e)
         {
-            host.RaiseOnRequestScroll(sender, e);
+            parent.RaiseOnRequestScroll(sender, e);
         }
 
         public void OnDoTextNotFound(object sender, _ISourceViewEvents_DoTextNotFoundEvent e)
         {
-            host.RaiseOnDoTextNotFound(sender, e);
+            parent.RaiseOnDoTextNotFound(sender, e);
         }
 
         public void OnCaretMove(object sender, _ISourceViewEvents_CaretMoveEvent e)
         {
-            host.RaiseOnCaretMove(sender, e);
+            parent.RaiseOnCaretMove(sender, e);
         }
 
         public void OnKillFocus(object sender, _ISourceViewEvents_KillFocusEvent e)
         {
-            host.RaiseOnKillFocus(sender, e);
+            parent.RaiseOnKillFocus(sender, e);
         }
 
         public void OnDoCreateCaret(object sender, _ISourceViewEvents_DoCreateCaretEvent e)
         {
-            host.RaiseOnDoCreateCaret(sender, e);
+            parent.RaiseOnDoCreateCaret(sender, e);
         }
 
         public void OnMouseUpEvent(object sender, _ISourceViewEvents_MouseUpEvent e)
         {
-            host.RaiseOnMouseUpEvent(sender, e);
+            parent.RaiseOnMouseUpEvent(sender, e);
         }
 
         public void OnMouseMoveEvent(object sender, _ISourceViewEvents_MouseMoveEvent e)
         {
-            host.RaiseOnMouseMoveEvent(sender, e);
+            parent.RaiseOnMouseMoveEvent(sender, e);
         }
 
         public void OnMouseDownEvent(object sender, _ISourceViewEvents_MouseDownEvent e)
         {
-            host.RaiseOnMouseDownEvent(sender, e);
+            parent.RaiseOnMouseDownEvent(sender, e);
         }
 
         public void OnKeyUpEvent(object sender, _ISourceViewEvents_KeyUpEvent e)
         {
-            host.RaiseOnKeyUpEvent(sender, e);
+            parent.RaiseOnKeyUpEvent(sender, e);
         }
 
         public void OnKeyPressEvent(object sender, _ISourceViewEvents_KeyPressEvent e)
         {
-            host.RaiseOnKeyPressEvent(sender, e);
+            parent.RaiseOnKeyPressEvent(sender, e);
         }
 
         public void OnKeyDownEvent(object sender, _ISourceViewEvents_KeyDownEvent e)
         {
-            host.RaiseOnKeyDownEvent(sender, e);
+            parent.RaiseOnKeyDownEvent(sender, e);
         }
 
         public void OnDblClick(object sender, System.EventArgs e)
         {
-            host.RaiseOnDblClick(sender, e);
+            parent.RaiseOnDblClick(sender, e);
         }
 
         public void OnClickEvent(object sender, System.EventArgs e)
         {
             // Forwards to RaiseOnClickEvent, which raises ClickEvent, not Control.Click.
-            host.RaiseOnClickEvent(sender, e);
+            parent.RaiseOnClickEvent(sender, e);
         }
         #endregion
     }

@@ -40,9 +40,9 @@ namespace Comm32
 		private void Init()
 		{
 			UCOMIConnectionPoint pCP ;
-			Guid g = new Guid(0x6A9E43B7, 0xCAC9, 0x4A02, 0x96, 0x6C, 0xD0, 0xDA, 0xD2, 0x57, 0xB3, 0x31);
+			Guid g = typeof(__Comm).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		/// <summary>
