@@ -39,16 +39,16 @@ namespace AMovie {
         
         public DActiveMovieEvents2_StateChangeEventHandler m_StateChangeDelegate;
         
-        public void ScriptCommand(string a, string b) {
+        public void ScriptCommand(string bstrType, string bstrText) {
             if ((this.m_ScriptCommandDelegate != null)) {
-                this.m_ScriptCommandDelegate(a, b);
+                this.m_ScriptCommandDelegate(bstrType, bstrText);
                 return;
             }
         }
         
-        public void ReadyStateChange(ReadyStateConstants a) {
+        public void ReadyStateChange(ReadyStateConstants ReadyState) {
             if ((this.m_ReadyStateChangeDelegate != null)) {
-                this.m_ReadyStateChangeDelegate(a);
+                this.m_ReadyStateChangeDelegate(ReadyState);
                 return;
             }
         }
@@ -60,51 +60,51 @@ namespace AMovie {
             }
         }
         
-        public void Error(short a, string b, string c, ref bool d) {
+        public void Error(short SCode, string Description, string Source, ref bool CancelDisplay) {
             if ((this.m_ErrorDelegate != null)) {
-                this.m_ErrorDelegate(a, b, c, ref d);
+                this.m_ErrorDelegate(SCode, Description, Source, ref CancelDisplay);
                 return;
             }
         }
         
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
                 return;
             }
         }
         
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
                 return;
             }
         }
         
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
                 return;
             }
         }
         
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short KeyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref KeyAscii);
                 return;
             }
         }
         
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
                 return;
             }
         }
         
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
                 return;
             }
         }
@@ -137,16 +137,16 @@ namespace AMovie {
             }
         }
         
-        public void PositionChange(double a, double b) {
+        public void PositionChange(double oldPosition, double newPosition) {
             if ((this.m_PositionChangeDelegate != null)) {
-                this.m_PositionChangeDelegate(a, b);
+                this.m_PositionChangeDelegate(oldPosition, newPosition);
                 return;
             }
         }
         
-        public void StateChange(int a, int b) {
+        public void StateChange(int oldState, int newState) {
             if ((this.m_StateChangeDelegate != null)) {
-                this.m_StateChangeDelegate(a, b);
+                this.m_StateChangeDelegate(oldState, newState);
                 return;
             }
         }

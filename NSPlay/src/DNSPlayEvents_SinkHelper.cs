@@ -30,19 +30,19 @@ namespace NSPlay
         {
         }
         #region DNSPlayEvents Members
-        public void PlayStateChange(int a, int b)
+        public void PlayStateChange(int OldState, int NewState)
         {
             if (m_PlayStateChangeDelegate != null)
             {
-                m_PlayStateChangeDelegate(a, b);
+                m_PlayStateChangeDelegate(OldState, NewState);
             }
             return;
         }
-        public void OpenStateChange(int a, int b)
+        public void OpenStateChange(int OldState, int NewState)
         {
             if (m_OpenStateChangeDelegate != null)
             {
-                m_OpenStateChangeDelegate(a, b);
+                m_OpenStateChangeDelegate(OldState, NewState);
             }
             return;
         }
@@ -54,11 +54,11 @@ namespace NSPlay
             }
             return;
         }
-        public void Warning(int a, int b, string c)
+        public void Warning(int WarningType, int Param, string Description)
         {
             if (m_WarningDelegate != null)
             {
-                m_WarningDelegate(a, b, c);
+                m_WarningDelegate(WarningType, Param, Description);
             }
             return;
         }
@@ -70,123 +70,123 @@ namespace NSPlay
             }
             return;
         }
-        public void AutoStartFailure(int a)
+        public void AutoStartFailure(int Result)
         {
             if (m_AutoStartFailureDelegate != null)
             {
-                m_AutoStartFailureDelegate(a);
+                m_AutoStartFailureDelegate(Result);
             }
             return;
         }
-        public void MarkerHit(int a)
+        public void MarkerHit(int MarkerNum)
         {
             if (m_MarkerHitDelegate != null)
             {
-                m_MarkerHitDelegate(a);
+                m_MarkerHitDelegate(MarkerNum);
             }
             return;
         }
-        public void StateChange(int a, int b)
+        public void StateChange(int OldState, int NewState)
         {
             if (m_StateChangeDelegate != null)
             {
-                m_StateChangeDelegate(a, b);
+                m_StateChangeDelegate(OldState, NewState);
             }
             return;
         }
-        public void Disconnect(int a)
+        public void Disconnect(int Result)
         {
             if (m_DisconnectDelegate != null)
             {
-                m_DisconnectDelegate(a);
+                m_DisconnectDelegate(Result);
             }
             return;
         }
-        public void Buffering(bool a)
+        public void Buffering(bool Start)
         {
             if (m_BufferingDelegate != null)
             {
-                m_BufferingDelegate(a);
+                m_BufferingDelegate(Start);
             }
             return;
         }
-        public void EndOfStream(int a)
+        public void EndOfStream(int Result)
         {
             if (m_EndOfStreamDelegate != null)
             {
-                m_EndOfStreamDelegate(a);
+                m_EndOfStreamDelegate(Result);
             }
             return;
         }
-        public void ScriptCommand(string a, string b)
+        public void ScriptCommand(string scType, string Param)
         {
             if (m_ScriptCommandDelegate != null)
             {
-                m_ScriptCommandDelegate(a, b);
+                m_ScriptCommandDelegate(scType, Param);
             }
             return;
         }
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short ShiftState, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Button, ShiftState, x, y);
             }
             return;
         }
-        public void DblClick(short a, short b, int c, int d)
+        public void DblClick(short Button, short ShiftState, int x, int y)
         {
             if (m_DblClickDelegate != null)
             {
-                m_DblClickDelegate(a, b, c, d);
+                m_DblClickDelegate(Button, ShiftState, x, y);
             }
             return;
         }
-        public void Click(short a, short b, int c, int d)
+        public void Click(short Button, short ShiftState, int x, int y)
         {
             if (m_ClickDelegate != null)
             {
-                m_ClickDelegate(a, b, c, d);
+                m_ClickDelegate(Button, ShiftState, x, y);
             }
             return;
         }
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short ShiftState, int x, int y)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, ShiftState, x, y);
             }
             return;
         }
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short ShiftState, int x, int y)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, ShiftState, x, y);
             }
             return;
         }
-        public void KeyPress(short a)
+        public void KeyPress(short CharacterCode)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(a);
+                m_KeyPressDelegate(CharacterCode);
             }
             return;
         }
-        public void KeyUp(short a, short b)
+        public void KeyUp(short KeyCode, short ShiftState)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(a, b);
+                m_KeyUpDelegate(KeyCode, ShiftState);
             }
             return;
         }
-        public void KeyDown(short a, short b)
+        public void KeyDown(short KeyCode, short ShiftState)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(a, b);
+                m_KeyDownDelegate(KeyCode, ShiftState);
             }
             return;
         }
